@@ -96,7 +96,7 @@ public class Balloon : MonoBehaviour
         aud.PlayOneShot(clip1, 1);
         panelGameover.SetActive(true);
         CameraMovement.instanceCam.speedCam = false;
-        HandleMovement.instnceMove.Play = false;
+        HandleMovement.instanceMove.Play = false;
         StartCoroutine(spriteFalse());
         
 

@@ -11,7 +11,7 @@ public class ButtonPlay : MonoBehaviour
     {
         menuPanel.SetActive(false);
         CameraMovement.instanceCam.speedCam=true;
-        HandleMovement.instnceMove.Play=true;
+        HandleMovement.instanceMove.Play=true;
     }
 
     //Rate Button :

@@ -2,13 +2,13 @@ using UnityEngine;
 
 public class HandleMovement : MonoBehaviour
 {
-    public static HandleMovement instnceMove;
+    public static HandleMovement instanceMove;
 
     public bool Play;
 
     void Awake()
     {
-        instnceMove = this;
+        instanceMove = this;
     }
 
     void Update()
